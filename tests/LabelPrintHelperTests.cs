@@ -6,7 +6,7 @@ namespace ClassLibraryMisWebservice.Tests
     public class LabelPrintHelperTests
     {
         // Under Mono the Windows path the helper names is one file name in the working directory.
-        private const string RecordFile = @"C:\Program Files\默认公司名称\Bartender.txt";
+        internal const string RecordFile = @"C:\Program Files\默认公司名称\Bartender.txt";
 
         [Fact]
         public void PrintsAnExistingTemplateAndRecordsTheContent()
