@@ -1,6 +1,5 @@
 // Stand-in for the MES web service: answers each operation in memory, from the request and from
 // what earlier requests stored. Settings are the appSettings of this assembly's own config file.
-using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
