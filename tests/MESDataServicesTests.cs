@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 using ClassLibraryMisWebservice.MISGetSNAndPrintLabalWebReference;
 using Xunit;
 
-// Job 1 and job 11 both write the one label record file.
+// The label tests of both classes write the one label record file.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace ClassLibraryMisWebservice.Tests
@@ -38,12 +38,12 @@ namespace ClassLibraryMisWebservice.Tests
         public void InsertsAndQueriesShopFloorRows()
         {
             bool inserted;
-            svc.InsertDataToSFC("usp_Job2", new[] { new SqlParam { Name = "SN", Value = "A1" }, new SqlParam { Name = "Station", Value = "S1" } }, out inserted, out specified);
+            svc.InsertDataToSFC("usp_SNStation", new[] { new SqlParam { Name = "SN", Value = "A1" }, new SqlParam { Name = "Station", Value = "S1" } }, out inserted, out specified);
             Assert.True(inserted && specified);
-            svc.InsertDataToSFC("usp_Job2", new[] { new SqlParam { Name = "SN", Value = "A2" }, new SqlParam { Name = "Station", Value = "S2" } }, out inserted, out specified);
+            svc.InsertDataToSFC("usp_SNStation", new[] { new SqlParam { Name = "SN", Value = "A2" }, new SqlParam { Name = "Station", Value = "S2" } }, out inserted, out specified);
 
-            var rows = svc.GetDataFromSFC("usp_Job2", new[] { new SqlParam { Name = "SN", Value = "A2" } });
-            Assert.Equal("usp_Job2", rows.TableName);
+            var rows = svc.GetDataFromSFC("usp_SNStation", new[] { new SqlParam { Name = "SN", Value = "A2" } });
+            Assert.Equal("usp_SNStation", rows.TableName);
             Assert.Single(rows.Rows);
             Assert.Equal("S2", rows.Rows[0]["Station"]);
         }
